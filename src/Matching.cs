@@ -9,28 +9,27 @@ public class Matching : MonoBehaviour
     private IEnumerator coroutine;
 
     /// <summary>
-    /// Static, so the value is shared by every Matching instance and is kept across scene loads.
-    /// Only the pair blocks in Update change it.
+    /// Static, so the value is shared by every Matching instance. Start sets it to 0, each pair
+    /// block in Update adds one, and it starts over once the board is shown.
     /// </summary>
     private static int count = 0;
 
 	// Use this for initialization
 	void Start ()
     {
-		
+		count = 0;
 	}
 	
 	// Update is called once per frame
 	void Update ()
     {
         // Each block pairs a first-card value in "what" with the second-card value in "real" that
-        // counts as a match. The test repeats every frame until Wait31 and Wait30 reset both
-        // values to 0, which happens 2 seconds after the taps.
+        // counts as a match. A block that matches clears both values, so each pair counts once.
         if (gamemanager.Instance.what == 1 && gamemanager.Instance.real == 5)
         {
             count = count + 1;
-            // The cards are hidden after 1.5 seconds. That is sooner than the 2.0-second reset of
-            // "what" and "real", so the pair disappears while both selections are still set.
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
+            // The cards are hidden after 1.5 seconds.
             coroutine = Wait1(1.5f);
             StartCoroutine(coroutine);
 
@@ -43,6 +42,7 @@ public class Matching : MonoBehaviour
         if (gamemanager.Instance.what == 2 && gamemanager.Instance.real == 6)
         {
             count = count + 1;
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
             coroutine = Wait7(1.5f);
             StartCoroutine(coroutine);
 
@@ -53,6 +53,7 @@ public class Matching : MonoBehaviour
         if (gamemanager.Instance.what == 3 && gamemanager.Instance.real == 7)
         {
             count = count + 1;
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
             coroutine = Wait6(1.5f);
             StartCoroutine(coroutine);
 
@@ -63,6 +64,7 @@ public class Matching : MonoBehaviour
         if (gamemanager.Instance.what == 4 && gamemanager.Instance.real == 8)
         {
             count = count + 1;
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
             coroutine = Wait5(1.5f);
             StartCoroutine(coroutine);
 
@@ -73,6 +75,7 @@ public class Matching : MonoBehaviour
         if (gamemanager.Instance.what == 5 && gamemanager.Instance.real == 9)
         {
             count = count + 1;
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
             coroutine = Wait4(1.5f);
             StartCoroutine(coroutine);
 
@@ -83,7 +86,8 @@ public class Matching : MonoBehaviour
         if (gamemanager.Instance.what == 7 && gamemanager.Instance.real == 2)
         {
             count = count + 1;
-            coroutine = Wait3(1.5f);
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
+            coroutine = Wait2(1.5f);
             StartCoroutine(coroutine);
 
             coroutine = Wait26(2.0f);
@@ -93,7 +97,8 @@ public class Matching : MonoBehaviour
         if (gamemanager.Instance.what == 8 && gamemanager.Instance.real == 3)
         {
             count = count + 1;
-            coroutine = Wait2(1.5f);
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
+            coroutine = Wait3(1.5f);
             StartCoroutine(coroutine);
 
             coroutine = Wait25(2.0f);
@@ -103,6 +108,7 @@ public class Matching : MonoBehaviour
         if (gamemanager.Instance.what == 9 && gamemanager.Instance.real == 1)
         {
             count = count + 1;
+            gamemanager.Instance.what = gamemanager.Instance.real = 0;
             coroutine = Wait(1.5f);
             StartCoroutine(coroutine);
 
@@ -110,10 +116,11 @@ public class Matching : MonoBehaviour
             StartCoroutine(coroutine);
         }
 
-        // The congratulation board is shown once the match counter reaches exactly 8. Board()
-        // hides these three sprites again.
+        // The congratulation board is shown once, when the match counter reaches 8; the counter
+        // then starts over. Board() hides these three sprites again.
         if (count == 8)
         {
+            count = 0;
             GameObject.Find("wooden board").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("sun shine").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("good job font").GetComponent<SpriteRenderer>().enabled = true;
@@ -619,8 +626,7 @@ public class Matching : MonoBehaviour
     }
 
     /// <summary>
-    /// Hides the congratulation board. While the counter still equals 8, Update enables these
-    /// sprites again on the next frame.
+    /// Hides the congratulation board.
     /// </summary>
     void Board()
     {
