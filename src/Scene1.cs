@@ -447,14 +447,15 @@ public class Scene1 : MonoBehaviour {
 		SceneManager.LoadScene ("Scene1");
 	}
 	/// <summary>
-	/// Loads Market without resetting timeScale. If called while paused, the next scene starts with
-	/// timeScale 0.
+	/// Resets timeScale to 1 as Home2 does, so Market does not start frozen when left from the
+	/// pause screen.
 	/// </summary>
 	void Markets()
 	{
 		ConsoliAds.Instance.ShowInterstitial (0);
 		Dark.SetActive (false);
 		SceneManager.LoadScene ("Market");
+		Time.timeScale = 1;
 	}
 	/// <summary>
 	/// The board appears at 15 s after watering. Stars then appear 1 s, 2 s and 3 s later, and at 5

@@ -460,13 +460,14 @@ public class Scene2 : MonoBehaviour {
         SceneManager.LoadScene("Scene1");
     }
     /// <summary>
-    /// Shows an ad, clears the overlay and loads "Market".
+    /// Shows an ad, clears the overlay, loads "Market" and resets timeScale as Home2 does.
     /// </summary>
     void Markets()
     {
         ConsoliAds.Instance.ShowInterstitial(0);
         Dark.SetActive(false);
         SceneManager.LoadScene("Market");
+        Time.timeScale = 1;
     }
     /// <summary>
     /// Shows the completion board and stars in sequence: star (1) at once, "star" at 1 s, star (2)

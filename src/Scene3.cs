@@ -426,13 +426,14 @@ public class Scene3: MonoBehaviour
 	}
 
 	/// <summary>
-	/// Does not reset timeScale, so coming here from the pause screen loads Market with time still
-	/// stopped.
+	/// Resets timeScale like Home2, so coming here from the pause screen loads Market with time
+	/// running.
 	/// </summary>
 	private void Markets(){
 		ConsoliAds.Instance.ShowInterstitial(0);
 		Dark.SetActive(false);
 		SceneManager.LoadScene("Market");
+		Time.timeScale = 1;
 	}
 	/// <summary>
 	/// Ends the level. It disables every plant button so only one tap counts, swaps the score digit
