@@ -217,7 +217,8 @@ namespace UnityEngine
         /// </summary>
         public static void Frame(double step)
         {
-            Time.deltaTime = (float)(step * Time.timeScale);
+            double scaled = step * Time.timeScale;
+            Time.deltaTime = (float)scaled;
             foreach (var script in Running().Where(s => !s.started).ToList())
             {
                 script.started = true;
@@ -225,7 +226,7 @@ namespace UnityEngine
             }
             foreach (var script in Running().ToList()) Call(script, "Update");
             foreach (var routine in routines.ToList())
-                if ((routine.wait -= step * Time.timeScale) <= 1e-4) Step(routine);
+                if ((routine.wait -= scaled) <= 1e-4) Step(routine);
             EndFrame();
         }
 
