@@ -142,8 +142,8 @@ public class Scene1 : MonoBehaviour {
 			StartCoroutine (coroutine);
 			coroutine = Wait159(3.0f);
 			StartCoroutine (coroutine);
-			// Wait3 at 2.5 s and Wait159 at 3.0 s both enable the Water button. Whichever runs
-			// first unlocks watering.
+			// Wait3 at 2.5 s unlocks watering; Wait159 at 3.0 s unlocks it too unless Water was
+			// tapped in between.
 			coroutine = Wait3(2.5f);
 			StartCoroutine (coroutine);
 			GameObject. Find ("Filling 1").GetComponent<Animator> ().enabled = true;
@@ -529,7 +529,7 @@ public class Scene1 : MonoBehaviour {
 	}
 	/// <summary>
 	/// At 3.0 s the fill is complete. It hides the intermediate fillings and the rake, and unlocks
-	/// watering.
+	/// watering unless the Water button was already tapped.
 	/// </summary>
 	IEnumerator Wait159(float waitTime)
 	{
@@ -540,8 +540,10 @@ public class Scene1 : MonoBehaviour {
 		GameObject. Find ("Filling 2").GetComponent<SpriteRenderer> ().enabled=false;	
 		GameObject. Find ("Filling 3").GetComponent<SpriteRenderer> ().enabled=false;	
 		GameObject. Find ("Rakes (1)").GetComponent<SpriteRenderer> ().enabled=false;	
-		GameObject. Find ("Water").GetComponent<Animator> ().enabled =true;
-		GameObject. Find ("Water").GetComponent<tk2dButton> ().enabled =true;
+		if (!GameObject. Find ("Watering-Can").GetComponent<Animator> ().enabled) {
+			GameObject. Find ("Water").GetComponent<Animator> ().enabled =true;
+			GameObject. Find ("Water").GetComponent<tk2dButton> ().enabled =true;
+		}
 
 	}
 

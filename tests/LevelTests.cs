@@ -128,7 +128,9 @@ public class LevelTests : Play
     {
         PlayToWater("Scene1");
         Assert.Contains("interstitial", Run("tap Water"));
-        Run("wait 14.9");
+        Run("wait 1");
+        Assert.False(Button("Water"));
+        Run("wait 13.9");
         Assert.False(Sprite("wooden board"));
         Run("wait 0.1");
         Assert.True(Sprite("wooden board"));
