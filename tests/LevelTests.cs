@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs L1-L9: the three crop levels, Scene1, Scene2 and Scene3.
+/// The three crop levels, Scene1, Scene2 and Scene3.
 /// </summary>
 public class LevelTests : Play
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs M1 and M2: the Market.
+/// The Market.
 /// </summary>
 public class MarketTests : Play
 {

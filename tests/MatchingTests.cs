@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs G1-G4: the card matching game.
+/// The card matching game.
 /// </summary>
 public class MatchingTests : Play
 {
